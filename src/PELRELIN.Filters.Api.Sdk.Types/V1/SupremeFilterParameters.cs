@@ -1,0 +1,18 @@
+namespace PELRELIN.Filters.Api.Sdk.Types.V1
+{
+    public class SupremeFilterParameters
+    {
+        public enum TaskNames
+        {
+            General = 0,
+            Endodontic,
+            Periodontic,
+            Restorative,
+            Hygiene,
+        }
+
+        public SupremeFilterParameters.TaskNames Task { get; set; }
+
+        public float Sharpness { get; set; }
+    }
+}
