@@ -1,0 +1,6 @@
+namespace PELRELIN.Filters.Api.Sdk.Types.V1
+{
+    public class LutInfo
+    {
+    }
+}
