@@ -10,7 +10,7 @@ namespace PELRELIN.Filters.Api.Sdk.Types.V1
             Restorative,
         }
 
-        public AEFilterParameters.TaskNames Task { get; set; }
+        public TaskNames Task { get; set; }
 
         public float Sharpness { get; set; }
     }

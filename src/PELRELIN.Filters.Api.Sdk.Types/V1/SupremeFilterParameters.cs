@@ -11,7 +11,7 @@ namespace PELRELIN.Filters.Api.Sdk.Types.V1
             Hygiene,
         }
 
-        public SupremeFilterParameters.TaskNames Task { get; set; }
+        public TaskNames Task { get; set; }
 
         public float Sharpness { get; set; }
     }
